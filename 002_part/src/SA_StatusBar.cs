@@ -1,0 +1,40 @@
+using UnityEngine;
+using MadLevelManager;
+
+public class SA_StatusBar : MonoBehaviour {
+
+	public MadLevelManager.MadText title;
+	public MadLevelManager.MadText shadow;
+	public void SetText(string text) {
+
+
+		title.text = text;
+		shadow.text = text;
+	}
+
+	/// <summary>
+	/// Uses the first SA_StatusBar found; with none, setting does nothing and reading returns
+	/// empty.
+	/// </summary>
+	public static string text {
+		set {
+			SA_StatusBar src = FindObjectOfType<SA_StatusBar>();
+			if (src == null) {
+				return;
+			}
+
+			src.SetText(value);
+
+		}
+
+		get {
+			SA_StatusBar src = FindObjectOfType<SA_StatusBar>();
+			if (src == null) {
+				return string.Empty;
+			}
+			
+			return src.title.text;
+		}
+
+	}
+}
