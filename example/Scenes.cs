@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+
+/// <summary>
+/// The scenes of this build by build index, as the player loads them: each scene's objects with their
+/// scripts and inspector values. Missing art is a blank placeholder texture named after its field.
+/// </summary>
+public static class Scenes
+{
+	public static readonly Dictionary<int, Action> table = new Dictionary<int, Action>
+	{
+		{ 0, LogoSplash },
+		{ 1, Splash },
+		{ 2, MainMenu },
+		{ 3, LevelSelect },
+		{ 5, () => Add<LevelSelectScreen>("Promotion", true) },
+		{ 7, () => Add<PlayerPrefsEraser>("Eraser", false) },
+	};
+
+	static void LogoSplash()
+	{
+		DalbeRaPresents logo = Add<DalbeRaPresents>("Presents", false);
+		logo.intNextLevelID = 1;
+		logo.intShowSplashForSeconds = 3;
+	}
+
+	static void Splash()
+	{
+		DalbeRaSplash splash = Add<DalbeRaSplash>("Splash", false);
+		splash.intNextLevelID = 2;
+		splash.intShowSplashForSeconds = 3;
+	}
+
+	static void MainMenu()
+	{
+		Add<DalbeRaMenuMain>("MenuMain", true).intNextLevelID = 3;
+	}
+
+	/// <summary>
+	/// Levels 1-8 are build indices 8-15, which this build doesn't hold.
+	/// </summary>
+	static void LevelSelect()
+	{
+		DalbeRaMenuSub menu = Add<DalbeRaMenuSub>("MenuSub", true);
+		for (int level = 1; level <= 8; level++)
+		{
+			typeof(DalbeRaMenuSub).GetField("intLevelID00" + level).SetValue(menu, level + 7);
+		}
+		new GameObject("PleaseTap").transform.position = new Vector3(500f, 0f, 0f);
+	}
+
+	static T Add<T>(string name, bool sound) where T : MonoBehaviour, new()
+	{
+		GameObject made = new GameObject(name);
+		if (sound)
+		{
+			made.AddComponent<AudioSource>();
+		}
+		return Placeholders(made.AddComponent<T>());
+	}
+
+	/// <summary>
+	/// Fills what the inspector holds and the scene doesn't set: a blank texture named after each empty
+	/// texture field, blank skins and styles.
+	/// </summary>
+	static T Placeholders<T>(T script)
+	{
+		foreach (FieldInfo field in typeof(T).GetFields())
+		{
+			if (field.GetValue(script) != null)
+			{
+				continue;
+			}
+			if (typeof(Texture).IsAssignableFrom(field.FieldType))
+			{
+				field.SetValue(script, Blank(field.Name, 64, 64));
+			}
+			else if (field.FieldType == typeof(GUISkin))
+			{
+				field.SetValue(script, new GUISkin { name = field.Name });
+			}
+			else if (field.FieldType == typeof(GUIStyle))
+			{
+				field.SetValue(script, new GUIStyle());
+			}
+		}
+		return script;
+	}
+
+	static Texture2D Blank(string name, int width, int height)
+	{
+		return new Texture2D(width, height) { name = name };
+	}
+}
