@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using MadLevelManager;
 using UnityEngine;
 
 /// <summary>
@@ -16,6 +17,7 @@ public static class Scenes
 		{ 2, MainMenu },
 		{ 3, LevelSelect },
 		{ 5, () => Add<LevelSelectScreen>("Promotion", true) },
+		{ 6, PlayServices },
 		{ 7, () => Add<PlayerPrefsEraser>("Eraser", false) },
 	};
 
@@ -51,7 +53,40 @@ public static class Scenes
 		new GameObject("PleaseTap").transform.position = new Vector3(500f, 0f, 0f);
 	}
 
-	static T Add<T>(string name, bool sound) where T : MonoBehaviour, new()
+	/// <summary>
+	/// A main camera with world x/y equal to screen pixels from the bottom left, two buttons and the
+	/// status bar with its title over its shadow.
+	/// </summary>
+	static void PlayServices()
+	{
+		Place(Add<Camera>("Main Camera", false), 640f, 360f, -10f);
+		PlayServiceExample playService = Add<PlayServiceExample>("PlayService", false);
+		Button<OnMouseEn>("ScoreButton", 400f).sco = playService;
+		SASendMessageOnClick send = Button<SASendMessageOnClick>("SendButton", 880f);
+		send.Reciver = playService.gameObject;
+		send.MethodName = "incrementAchievement1";
+		SA_StatusBar statusBar = Add<SA_StatusBar>("StatusBar", false);
+		statusBar.shadow = Place(Add<MadText>("Shadow", false), 642f, 638f, 0f);
+		statusBar.title = Place(Add<MadText>("Title", false), 640f, 640f, 0f);
+	}
+
+	/// <summary>
+	/// A 200x100 box collider centred at x, mid-height, with the script that its tap drives.
+	/// </summary>
+	static T Button<T>(string name, float x) where T : MonoBehaviour, new()
+	{
+		T button = Place(Add<T>(name, false), x, 360f, 0f);
+		button.gameObject.AddComponent<BoxCollider>().size = new Vector3(200f, 100f, 1f);
+		return button;
+	}
+
+	static T Place<T>(T component, float x, float y, float z) where T : Component
+	{
+		component.transform.position = new Vector3(x, y, z);
+		return component;
+	}
+
+	static T Add<T>(string name, bool sound) where T : Component, new()
 	{
 		GameObject made = new GameObject(name);
 		if (sound)
