@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using MadLevelManager;
 using UnityEngine;
@@ -16,6 +17,7 @@ public static class Scenes
 		{ 1, Splash },
 		{ 2, MainMenu },
 		{ 3, LevelSelect },
+		{ 4, Shop },
 		{ 5, () => Add<LevelSelectScreen>("Promotion", true) },
 		{ 6, PlayServices },
 		{ 7, () => Add<PlayerPrefsEraser>("Eraser", false) },
@@ -51,6 +53,33 @@ public static class Scenes
 			typeof(DalbeRaMenuSub).GetField("intLevelID00" + level).SetValue(menu, level + 7);
 		}
 		new GameObject("PleaseTap").transform.position = new Vector3(500f, 0f, 0f);
+	}
+
+	/// <summary>
+	/// The weapon shop: nine blank 400x300 weapons, each locked until bought. Slot N's upgrades cost
+	/// what the shop's labels show, and buying it costs 500 less than its first upgrade.
+	/// </summary>
+	static void Shop()
+	{
+		PlayServiceExample playService = Add<PlayServiceExample>("PlayService", false);
+		ImageDisplay display = Add<ImageDisplay>("Shop", true);
+		display.gameObject.AddComponent<SwipeControl>();
+		display.PurchesAudio = display.GetComponent<AudioSource>();
+		display.archiment = playService;
+		display.img = Enumerable.Range(0, 9).Select(page => Blank("img" + page, 400, 300)).ToArray();
+		display.dot = new[] { Blank("dot0", 20, 20), Blank("dot1", 20, 20) };
+		int[] firstUpgrade = { 1000, 1500, 2000, 2500, 3500, 4000, 5000, 6500, 7500 };
+		for (int slot = 0; slot < firstUpgrade.Length; slot++)
+		{
+			FieldInfo field = typeof(ImageDisplay).GetField("kit" + slot);
+			dynamic kit = Activator.CreateInstance(field.FieldType);
+			kit.KitAmmount = firstUpgrade[slot] - 500;
+			kit.UpgrateAmmount1 = firstUpgrade[slot];
+			kit.UpgrateAmmount2 = firstUpgrade[slot] + 500;
+			kit.UpgrateAmmount3 = firstUpgrade[slot] + 1000;
+			field.SetValue(display, kit);
+			typeof(ImageDisplay).GetField("Lock" + slot).SetValue(display, true);
+		}
 	}
 
 	/// <summary>
