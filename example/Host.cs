@@ -13,7 +13,7 @@ using Object = UnityEngine.Object;
 /// </summary>
 public class Host
 {
-	public const float Step = 0.1f;
+	const float Step = 0.1f;
 
 	/// <summary>
 	/// The build index of the scene loaded.

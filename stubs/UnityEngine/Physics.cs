@@ -16,7 +16,7 @@ namespace UnityEngine
 		public Ray ScreenPointToRay(Vector3 position)
 		{
 			Vector3 at = transform.position;
-			return new Ray(new Vector3(position.x - Screen.width * 0.5f + at.x, position.y - Screen.height * 0.5f + at.y, at.z), new Vector3(0f, 0f, 1f));
+			return new Ray(new Vector3(position.x - Screen.width * 0.5f + at.x, position.y - Screen.height * 0.5f + at.y, at.z));
 		}
 
 		public Vector3 WorldToScreenPoint(Vector3 position)
@@ -26,14 +26,16 @@ namespace UnityEngine
 		}
 	}
 
+	/// <summary>
+	/// A ray from the camera, along +z.
+	/// </summary>
 	public struct Ray
 	{
-		public Vector3 origin, direction;
+		public Vector3 origin;
 
-		public Ray(Vector3 origin, Vector3 direction)
+		public Ray(Vector3 origin)
 		{
 			this.origin = origin;
-			this.direction = direction;
 		}
 	}
 
