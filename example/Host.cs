@@ -73,18 +73,19 @@ public class Host
 				Frame(null);
 				return true;
 			case "tap 2":
-				Mouse(Number(words[1]), Number(words[2]), true, true, true);
+				Mouse(Number(words[1]), Number(words[2]), true, true);
 				Frame(new Vector2(Number(words[1]), Number(words[2])));
 				break;
 			case "drag 4":
-				Mouse(Number(words[1]), Number(words[2]), true, true, false);
+				float x1 = Number(words[1]), y1 = Number(words[2]), x2 = Number(words[3]), y2 = Number(words[4]);
+				Mouse(x1, y1, true, false);
 				Frame(null);
 				for (int move = 1; move <= 4; move++)
 				{
-					Mouse(Number(words[1]) + (Number(words[3]) - Number(words[1])) * move / 5f, Number(words[2]) + (Number(words[4]) - Number(words[2])) * move / 5f, false, true, false);
+					Mouse(x1 + (x2 - x1) * move / 5f, y1 + (y2 - y1) * move / 5f, false, false);
 					Frame(null);
 				}
-				Mouse(Number(words[3]), Number(words[4]), false, false, true);
+				Mouse(x2, y2, false, true);
 				Frame(null);
 				break;
 			case "wait 1":
@@ -116,7 +117,7 @@ public class Host
 				Console.WriteLine("unknown command: " + string.Join(" ", words));
 				return false;
 		}
-		Mouse(Input.mousePosition.x, Screen.height - Input.mousePosition.y, false, false, false);
+		Mouse(Input.mousePosition.x, Screen.height - Input.mousePosition.y, false, false);
 		return true;
 	}
 
@@ -128,11 +129,10 @@ public class Host
 	/// <summary>
 	/// The pointer at x, y in screen pixels from the top left, as GUI has it.
 	/// </summary>
-	static void Mouse(float x, float y, bool down, bool held, bool up)
+	static void Mouse(float x, float y, bool down, bool up)
 	{
 		Input.mousePosition = new Vector3(x, Screen.height - y, 0f);
 		Input.down = down;
-		Input.held = held;
 		Input.up = up;
 	}
 

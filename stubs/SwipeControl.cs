@@ -24,7 +24,6 @@ public class SwipeControl : MonoBehaviour {
 
 	bool dragging;
 	float pressX;
-	float dragStartValue;
 
 	public void SetMouseRect(Rect rect) {
 		mouseRect = rect;
@@ -47,11 +46,10 @@ public class SwipeControl : MonoBehaviour {
 		if (Input.GetMouseButtonDown(0)) {
 			pressX = point.x;
 			dragging = mouseRect.Contains(point);
-			dragStartValue = currentValue;
 		}
 		if (dragging) {
-			// Dragging left by one page width moves on one page.
-			smoothValue = Mathf.Clamp(dragStartValue - (point.x - pressX) / partWidth, 0, maxValue);
+			// Dragging left by one page width moves on one page; the page itself changes on release.
+			smoothValue = Mathf.Clamp(currentValue - (point.x - pressX) / partWidth, 0, maxValue);
 		}
 		if (Input.GetMouseButtonUp(0)) {
 			bool tap = Mathf.Abs(point.x - pressX) < tapDistance;

@@ -103,18 +103,13 @@ namespace UnityEngine
 		public static Vector3 mousePosition { get; set; }
 
 		/// <summary>
-		/// Mouse button 0 in this frame, as the host sets it: pressed, held and released.
+		/// Mouse button 0 in this frame, as the host sets it: pressed and released.
 		/// </summary>
-		public static bool down, held, up;
+		public static bool down, up;
 
 		public static bool GetMouseButtonDown(int button)
 		{
 			return button == 0 && down;
-		}
-
-		public static bool GetMouseButton(int button)
-		{
-			return button == 0 && held;
 		}
 
 		public static bool GetMouseButtonUp(int button)
