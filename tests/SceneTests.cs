@@ -13,7 +13,7 @@ public class SceneTests
 	[InlineData(1)]
 	public void SplashLoadsItsNextSceneOnceItsSecondsHavePassed(int splash)
 	{
-		host.Do("scene " + splash);
+		Assert.Contains("DrawTexture 0,0 1280x720 texBTLogoColorCenter", host.Do("scene " + splash));
 		Assert.DoesNotContain("LoadLevel", host.Do("wait 2.5"));
 		Assert.Equal(splash, host.scene);
 

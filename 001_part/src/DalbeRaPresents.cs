@@ -91,8 +91,8 @@ public class DalbeRaPresents: MonoBehaviour {
 			// Stretched over the whole screen whatever the texture's aspect ratio.
 			UnityEngine.GUI.DrawTexture ( new Rect(0f, 0f, Screen.width, Screen.height), texBTLogoBWTileCenter );
 		} else {
-// B/W
-			UnityEngine.GUI.DrawTexture ( new Rect(0f, 0f, Screen.width, Screen.height), texBTLogoBWTileCenter );
+// Color
+			UnityEngine.GUI.DrawTexture ( new Rect(0f, 0f, Screen.width, Screen.height), texBTLogoColorCenter );
 		}
 	}
 	

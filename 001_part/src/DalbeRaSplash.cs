@@ -89,7 +89,7 @@ public class DalbeRaSplash : MonoBehaviour
 		}
 		else
 		{
-			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), texBTLogoBWTileCenter);
+			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), texBTLogoColorCenter);
 		}
 	}
 
