@@ -107,7 +107,7 @@ public class ShopTests
 		host.Do("drag 700 360 450 360");
 		string pageOne = host.Do("wait 1");
 		Assert.Contains(Settled(1), pageOne);
-		Assert.Contains("\"DAMAGE: 110\"", pageOne);
+		Assert.Contains("Texture_3D" + System.Environment.NewLine + "  Label 510,435 150x50 \"DAMAGE: 110\"", pageOne);
 		Assert.Contains("DrawTexture 570,514 20x20 dot1", pageOne);
 
 		host.Do(RightEdge);

@@ -1467,7 +1467,7 @@ public class ImageDisplay : MonoBehaviour {
 				GUI.Label(new Rect(Screen.width / 2 - 55,2/ Screen.height + 100,150,35), "3/3 : $ 2500", Mystl1);
 
 			}			kit1.Damage= 120;
-			kit1.Accuricy= 80;
+			kit1.Accuricy= 90;
 			kit1.Range= 43;
 			kit1.Clip= 30;
 			
@@ -1480,7 +1480,7 @@ public class ImageDisplay : MonoBehaviour {
 
 			
 			kit1.Damage= 120;
-			kit1.Accuricy= 80;
+			kit1.Accuricy= 90;
 			kit1.Range= 43;
 			kit1.Clip= 30;
 			Lock1=false;
@@ -1934,92 +1934,92 @@ public class ImageDisplay : MonoBehaviour {
 			// centre and are drawn before GUI.matrix is assigned below.
 			if(swipeCtrl.currentValue==0)
 			{
+				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+75,150,50), "DAMAGE: "+kit0.Damage, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+75,150,50), "ACCURACY: "+kit0.Accuricy, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+105,150,50), "RANGE: "+kit0.Range, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+105,150,50), "CLIP: "+kit0.Clip, myBestSkin);
-				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				
 			}
 			if(swipeCtrl.currentValue==1)
 			{
+				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+75,150,50), "DAMAGE: "+kit1.Damage, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+75,150,50), "ACCURACY: "+kit1.Accuricy, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+105,150,50), "RANGE: "+kit1.Range, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+105,150,50), "CLIP: "+kit1.Clip, myBestSkin);
-				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				
 			}
 			
 			if(swipeCtrl.currentValue==2)
 			{
+				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+75,150,50), "DAMAGE: "+kit2.Damage, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+75,150,50), "ACCURACY: "+kit2.Accuricy, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+105,150,50), "RANGE: "+kit2.Range, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+105,150,50), "CLIP: "+kit2.Clip, myBestSkin);
-				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				
 			}
 			
 			if(swipeCtrl.currentValue==3)
 			{
 				
+				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+75,150,50), "DAMAGE: "+kit3.Damage, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+75,150,50), "ACCURACY: "+kit3.Accuricy, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+105,150,50), "RANGE: "+kit3.Range, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+105,150,50), "CLIP: "+kit3.Clip, myBestSkin);
-				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				
 			}
 			
 			if(swipeCtrl.currentValue==4)
 			{
 				
+				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+75,150,50), "DAMAGE: "+kit4.Damage, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+75,150,50), "ACCURACY: "+kit4.Accuricy, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+105,150,50), "RANGE: "+kit4.Range, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+105,150,50), "CLIP: "+kit4.Clip, myBestSkin);
-				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 			}
 			
 			if(swipeCtrl.currentValue==5)
 			{
+				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+75,150,50), "DAMAGE: "+kit5.Damage, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+75,150,50), "ACCURACY: "+kit5.Accuricy, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+105,150,50), "RANGE: "+kit5.Range, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+105,150,50), "CLIP: "+kit5.Clip, myBestSkin);
-				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				
 			}
 			
 			if(swipeCtrl.currentValue==6)
 			{
+				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+75,150,50), "DAMAGE: "+kit6.Damage, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+75,150,50), "ACCURACY: "+kit6.Accuricy, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+105,150,50), "RANGE: "+kit6.Range, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+105,150,50), "CLIP: "+kit6.Clip, myBestSkin);
-				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				
 			}
 			
 			if(swipeCtrl.currentValue==7)
 			{
+				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+75,150,50), "DAMAGE: "+kit7.Damage, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+75,150,50), "ACCURACY: "+kit7.Accuricy, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+105,150,50), "RANGE: "+kit7.Range, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+105,150,50), "CLIP: "+kit7.Clip, myBestSkin);
-				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				
 			}
 			
 			if(swipeCtrl.currentValue==8)
 			{
 				
+				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+75,150,50), "DAMAGE: "+kit8.Damage, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+75,150,50), "ACCURACY: "+kit8.Accuricy, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 - 130,Screen.height / 2+105,150,50), "RANGE: "+kit8.Range, myBestSkin);
 				GUI.Label(new Rect(Screen.width / 2 + 10,Screen.height / 2+105,150,50), "CLIP: "+kit8.Clip, myBestSkin);
-				GUI.DrawTexture(new Rect(Screen.width / 2 - 160,Screen.height / 2+67,320,75), Texture_3D);
 				
 			}
 		
