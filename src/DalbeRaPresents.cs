@@ -74,7 +74,6 @@ public class DalbeRaPresents: MonoBehaviour {
 	/// Raises the GU event.
 	/// </summary>
 	public virtual void OnGUI () {
-		bool blnWhiteAlpha = true;
 		// The scene loads only once the elapsed time exceeds the set seconds. A value of 0 loads
 		// after the first frame, a negative one on the first GUI pass.
 		if ( !( fltTimerForSplash <= intShowSplashForSeconds ) ){
@@ -84,10 +83,7 @@ public class DalbeRaPresents: MonoBehaviour {
 			Application.LoadLevel(intNextLevelID);
 		}
 		
-		int intYSizeOfEachTile = 0;
-		intYSizeOfEachTile = Screen.height/6;
-		
-		if ( blnBTLogoHasWhiteBackground == blnWhiteAlpha ){
+		if ( blnBTLogoHasWhiteBackground ){
 			// Stretched over the whole screen whatever the texture's aspect ratio.
 			UnityEngine.GUI.DrawTexture ( new Rect(0f, 0f, Screen.width, Screen.height), texBTLogoBWTileCenter );
 		} else {

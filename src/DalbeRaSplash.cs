@@ -60,8 +60,8 @@ public class DalbeRaSplash : MonoBehaviour
 	public void Start()
 	{
 		fltTimerForSplash = 0;
-		// -1 stops the device screen from dimming or sleeping while this scene runs.
-		Screen.sleepTimeout = -1;
+		// Stops the device screen from dimming or sleeping while this scene runs.
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 
 	public void Update()
@@ -71,7 +71,6 @@ public class DalbeRaSplash : MonoBehaviour
 
 	public void OnGUI()
 	{
-		var showWhiteLogo = true;
 		// The check is strictly greater than. The timer is reset so later OnGUI calls in the same
 		// frame do not request the load again.
 		if (fltTimerForSplash > intShowSplashForSeconds)
@@ -79,11 +78,7 @@ public class DalbeRaSplash : MonoBehaviour
 			fltTimerForSplash = 0;
 			Application.LoadLevel(intNextLevelID);
 		}
-		int intTilesSize;
-		intTilesSize = default(int);
-		// A tile is one sixth of the screen height, e.g. 1080 px gives 180.
-		intTilesSize = Screen.height / 6;
-		if (blnBTLogoHasWhiteBackground == showWhiteLogo)
+		if (blnBTLogoHasWhiteBackground)
 		{
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), texBTLogoBWTileCenter);
 		}
