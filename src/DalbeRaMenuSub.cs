@@ -117,7 +117,7 @@ public class DalbeRaMenuSub : MonoBehaviour
 	{
 		// The grid starts out shown. It is hidden once a level is picked.
 		blnHideButtons = false;
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 
 	public void Update()
@@ -126,28 +126,19 @@ public class DalbeRaMenuSub : MonoBehaviour
 
 	public void OnGUI()
 	{
-		var showGUI = true;
 		GUI.skin = sknBTSplash;
-		int intTilesSize;
-		intTilesSize = default(int);
 		// One tile of height is left as a margin above and below the grid.
-		intTilesSize = Screen.height / 6;
+		int intTilesSize = Screen.height / 6;
 		if (!blnHideButtons)
 		{
-			int intButtonHeight;
-			intButtonHeight = default(int);
-			float intButtonWidth;
-			intButtonWidth = default(float);
 			// Five button heights fill the space between the margins. E.g. 1080 px high: tile 180,
 			// height (1080 - 360) / 5 = 144, width 216. The width is truncated to int.
-			intButtonHeight = (Screen.height - intTilesSize * 2) / 5;
-			intButtonWidth = (int)(intButtonHeight * 1.5f);
-			int intButtonLeftAlign;
-			intButtonLeftAlign = default(int);
+			int intButtonHeight = (Screen.height - intTilesSize * 2) / 5;
+			float fltButtonWidth = (int)(intButtonHeight * 1.5f);
 			// Centres a block 1.5 times the height between the margins. E.g. 1920 x 1080: (1920 -
 			// 720 * 1.5) / 2 = 420. Four columns placed 1.33 widths apart span 3 * 1.33 + 1 = 4.99
 			// widths, about 1078 px, which fills that block.
-			intButtonLeftAlign = (int)((Screen.width - (Screen.height - intTilesSize * 2) * 1.5f) / 2);
+			int intButtonLeftAlign = (int)((Screen.width - (Screen.height - intTilesSize * 2) * 1.5f) / 2);
 			// On first run the key is missing. Level 1 is written as "Open", so it can always be
 			// played on a fresh install.
 			if (PlayerPrefs.HasKey("Level1"))
@@ -158,27 +149,27 @@ public class DalbeRaMenuSub : MonoBehaviour
 				{
 					// Row y is tile + height * 1.33 * row. E.g. row 1 is 180 + 191.5 = 371.5 and
 					// row 2 is 563. Column x is left + width * 1.33 * column.
-					GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel001);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel001);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel001Locked);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel001Locked);
 				}
 			}
 			else
 			{
 				PlayerPrefs.SetString("Level1", "Open");
-				GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel001);
+				GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel001);
 			}
 			if (PlayerPrefs.HasKey("Level2"))
 			{
 				if (Equals(PlayerPrefs.GetString("Level2"), "Open"))
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel002);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel002);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel002Locked);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel002Locked);
 				}
 			}
 			else
@@ -186,108 +177,108 @@ public class DalbeRaMenuSub : MonoBehaviour
 				// A missing key for levels 2 to 8 is stored as an empty string, which reads as
 				// locked.
 				PlayerPrefs.SetString("Level2", string.Empty);
-				GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel002Locked);
+				GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel002Locked);
 			}
 			if (PlayerPrefs.HasKey("Level3"))
 			{
 				if (Equals(PlayerPrefs.GetString("Level3"), "Open"))
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel003);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel003);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel003Locked);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel003Locked);
 				}
 			}
 			else
 			{
 				PlayerPrefs.SetString("Level3", string.Empty);
-				GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel003Locked);
+				GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel003Locked);
 			}
 			if (PlayerPrefs.HasKey("Level4"))
 			{
 				if (Equals(PlayerPrefs.GetString("Level4"), "Open"))
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel004);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel004);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel004Locked);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel004Locked);
 				}
 			}
 			else
 			{
 				PlayerPrefs.SetString("Level4", string.Empty);
-				GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), texLevel004Locked);
+				GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), texLevel004Locked);
 			}
 			if (PlayerPrefs.HasKey("Level5"))
 			{
 				if (Equals(PlayerPrefs.GetString("Level5"), "Open"))
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel005);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel005);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel005Locked);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel005Locked);
 				}
 			}
 			else
 			{
 				PlayerPrefs.SetString("Level5", string.Empty);
-				GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel005Locked);
+				GUI.DrawTexture(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel005Locked);
 			}
 			if (PlayerPrefs.HasKey("Level6"))
 			{
 				if (Equals(PlayerPrefs.GetString("Level6"), "Open"))
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel006);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel006);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel006Locked);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel006Locked);
 				}
 			}
 			else
 			{
 				PlayerPrefs.SetString("Level6", string.Empty);
-				GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel006Locked);
+				GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel006Locked);
 			}
 			if (PlayerPrefs.HasKey("Level7"))
 			{
 				if (Equals(PlayerPrefs.GetString("Level7"), "Open"))
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel007);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel007);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel007Locked);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel007Locked);
 				}
 			}
 			else
 			{
 				PlayerPrefs.SetString("Level7", string.Empty);
-				GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel007Locked);
+				GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel007Locked);
 			}
 			if (PlayerPrefs.HasKey("Level8"))
 			{
 				if (Equals(PlayerPrefs.GetString("Level8"), "Open"))
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel008);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel008);
 				}
 				else
 				{
-					GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel008Locked);
+					GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel008Locked);
 				}
 			}
 			else
 			{
 				PlayerPrefs.SetString("Level8", string.Empty);
-				GUI.DrawTexture(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), texLevel008Locked);
+				GUI.DrawTexture(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), texLevel008Locked);
 			}
 			// Buttons with no label sit over the same rectangles as the pictures drawn above.
 			// Because of the && short-circuit, GUI.Button is only created for open levels, so a
 			// locked level cannot be tapped.
-			if (PlayerPrefs.HasKey("Level1") && Equals(PlayerPrefs.GetString("Level1"), "Open") && GUI.Button(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), string.Empty))
+			if (PlayerPrefs.HasKey("Level1") && Equals(PlayerPrefs.GetString("Level1"), "Open") && GUI.Button(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), string.Empty))
 			{
 				// Setting this flag stops the grid from being drawn or tapped again for the rest
 				// of this scene.
@@ -295,43 +286,43 @@ public class DalbeRaMenuSub : MonoBehaviour
 				Application.LoadLevel(intLevelID001);
 				GetComponent<AudioSource>().Play();
 			}
-			if (PlayerPrefs.HasKey("Level2") && Equals(PlayerPrefs.GetString("Level2"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), string.Empty))
+			if (PlayerPrefs.HasKey("Level2") && Equals(PlayerPrefs.GetString("Level2"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), string.Empty))
 			{
 				blnHideButtons = true;
 				Application.LoadLevel(intLevelID002);
 				GetComponent<AudioSource>().Play();
 			}
-			if (PlayerPrefs.HasKey("Level3") && Equals(PlayerPrefs.GetString("Level3"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), string.Empty))
+			if (PlayerPrefs.HasKey("Level3") && Equals(PlayerPrefs.GetString("Level3"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), string.Empty))
 			{
 				blnHideButtons = true;
 				Application.LoadLevel(intLevelID003);
 				GetComponent<AudioSource>().Play();
 			}
-			if (PlayerPrefs.HasKey("Level4") && Equals(PlayerPrefs.GetString("Level4"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 1, intButtonWidth, intButtonHeight), string.Empty))
+			if (PlayerPrefs.HasKey("Level4") && Equals(PlayerPrefs.GetString("Level4"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 1, fltButtonWidth, intButtonHeight), string.Empty))
 			{
 				blnHideButtons = true;
 				Application.LoadLevel(intLevelID004);
 				GetComponent<AudioSource>().Play();
 			}
-			if (PlayerPrefs.HasKey("Level5") && Equals(PlayerPrefs.GetString("Level5"), "Open") && GUI.Button(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), string.Empty))
+			if (PlayerPrefs.HasKey("Level5") && Equals(PlayerPrefs.GetString("Level5"), "Open") && GUI.Button(new Rect(intButtonLeftAlign, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), string.Empty))
 			{
 				blnHideButtons = true;
 				Application.LoadLevel(intLevelID005);
 				GetComponent<AudioSource>().Play();
 			}
-			if (PlayerPrefs.HasKey("Level6") && Equals(PlayerPrefs.GetString("Level6"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), string.Empty))
+			if (PlayerPrefs.HasKey("Level6") && Equals(PlayerPrefs.GetString("Level6"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 1, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), string.Empty))
 			{
 				blnHideButtons = true;
 				Application.LoadLevel(intLevelID006);
 				GetComponent<AudioSource>().Play();
 			}
-			if (PlayerPrefs.HasKey("Level7") && Equals(PlayerPrefs.GetString("Level7"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), string.Empty))
+			if (PlayerPrefs.HasKey("Level7") && Equals(PlayerPrefs.GetString("Level7"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 2, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), string.Empty))
 			{
 				blnHideButtons = true;
 				Application.LoadLevel(intLevelID007);
 				GetComponent<AudioSource>().Play();
 			}
-			if (PlayerPrefs.HasKey("Level8") && Equals(PlayerPrefs.GetString("Level8"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + intButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 2, intButtonWidth, intButtonHeight), string.Empty))
+			if (PlayerPrefs.HasKey("Level8") && Equals(PlayerPrefs.GetString("Level8"), "Open") && GUI.Button(new Rect(intButtonLeftAlign + fltButtonWidth * 1.33f * 3, intTilesSize + intButtonHeight * 1.33f * 2, fltButtonWidth, intButtonHeight), string.Empty))
 			{
 				blnHideButtons = true;
 				Application.LoadLevel(intLevelID008);
@@ -340,18 +331,14 @@ public class DalbeRaMenuSub : MonoBehaviour
 		}
 		// Runs only after a level has been picked. The scene must hold an active object named
 		// "PleaseTap", because GameObject.Find returns null otherwise.
-		if (blnHideButtons == showGUI)
+		if (blnHideButtons)
 		{
-			int intNoneValue;
-			Vector3 vecMovePleaseLeft;
 			// Only x is moved to 0, and only when it is not already 0. The y and z positions are
 			// kept.
 			if (GameObject.Find("PleaseTap").transform.position.x != 0)
 			{
-				intNoneValue = 0;
-				vecMovePleaseLeft = GameObject.Find("PleaseTap").transform.position;
-				float argsVecMovePleaseLeftx;
-				vecMovePleaseLeft.x = argsVecMovePleaseLeftx = intNoneValue;
+				Vector3 vecMovePleaseLeft = GameObject.Find("PleaseTap").transform.position;
+				vecMovePleaseLeft.x = 0;
 				GameObject.Find("PleaseTap").transform.position = vecMovePleaseLeft;
 			}
 			// This changes the label style of the skin assigned above.
