@@ -11,7 +11,7 @@ public class DalbeRaMenuMain : MonoBehaviour
 
 	public void Start()
 	{
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 
 	public void Update()
