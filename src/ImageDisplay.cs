@@ -2059,7 +2059,7 @@ public class ImageDisplay : MonoBehaviour {
 		float fraction = swipeCtrl.smoothValue - Mathf.Round(swipeCtrl.smoothValue);
 		// Slides the current image left by that fraction of a width. With width 400 and fraction
 		// 0.3, x is -200 - 120 = -320.
-		float xArgForMatrixXor = imgRect.x - fraction * imgRect.width;
+		float currentImageX = imgRect.x - fraction * imgRect.width;
 		
 		
 		if ( Mathf.Round(swipeCtrl.smoothValue) >= 0 && Mathf.Round(swipeCtrl.smoothValue) < img.Length )
@@ -2067,50 +2067,50 @@ public class ImageDisplay : MonoBehaviour {
 			// The current image fades out as the swipe moves away from it, for example alpha 0.7
 			// at fraction 0.3.
 			GUI.color = new Color(1f, 1f, 1f, 1f - Mathf.Abs(fraction));
-			GUI.DrawTexture(new Rect(xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height), img[(int)Mathf.Round(swipeCtrl.smoothValue)]);
+			GUI.DrawTexture(new Rect(currentImageX, imgRect.y, imgRect.width, imgRect.height), img[(int)Mathf.Round(swipeCtrl.smoothValue)]);
 			// Lock overlays follow currentValue, not the rounded smoothValue, so during a swipe an
 			// overlay can sit over the neighbouring image until the page settles.
 			if(swipeCtrl.currentValue==0 && Lock0==true )
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen0);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen0);
 			}
 			if(swipeCtrl.currentValue==1 && Lock1==true )
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen1);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen1);
 			}
 			if(swipeCtrl.currentValue==2 && Lock2==true)
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen2);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen2);
 			}
 
 			if(swipeCtrl.currentValue==3 && Lock3==true)
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen3);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen3);
 			}
 			if(swipeCtrl.currentValue==4 && Lock4==true )
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen4);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen4);
 			}
 			if(swipeCtrl.currentValue==5 && Lock5==true )
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen5);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen5);
 			}
 			if(swipeCtrl.currentValue==6 && Lock6==true )
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen6);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen6);
 			}
 			if(swipeCtrl.currentValue==7 && Lock7==true )
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen7);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen7);
 			}
 			if(swipeCtrl.currentValue==8 && Lock8==true )
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen8);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen8);
 			}
 
 			if(swipeCtrl.currentValue==9 && Lock9==true )
 			{
-				GUI.DrawTexture(new Rect( xArgForMatrixXor, imgRect.y, imgRect.width, imgRect.height ), _LockScreen9);
+				GUI.DrawTexture(new Rect( currentImageX, imgRect.y, imgRect.width, imgRect.height ), _LockScreen9);
 			}
 			
 		}
@@ -2122,14 +2122,14 @@ public class ImageDisplay : MonoBehaviour {
 		
 		// The range checks keep the index inside img at the first and last page.
 		if ( GUI.color.a>0f && Mathf.Round(swipeCtrl.smoothValue)-1 >= 0 && Mathf.Round(swipeCtrl.smoothValue)-1 < img.Length )
-			GUI.DrawTexture(new Rect(xArgForMatrixXor-imgRect.width, imgRect.y, imgRect.width, imgRect.height), img[(int)Mathf.Round(swipeCtrl.smoothValue)-1]);
+			GUI.DrawTexture(new Rect(currentImageX-imgRect.width, imgRect.y, imgRect.width, imgRect.height), img[(int)Mathf.Round(swipeCtrl.smoothValue)-1]);
 		
 		// The next image works the same way for a positive fraction, and is drawn one width to the
 		// right.
 		GUI.color = new Color(1f, 1f, 1f, fraction);
 		
 		if ( GUI.color.a>0f && Mathf.Round(swipeCtrl.smoothValue)+1 < img.Length && Mathf.Round(swipeCtrl.smoothValue)+1 >= 0 )
-			GUI.DrawTexture(new Rect(xArgForMatrixXor+imgRect.width, imgRect.y, imgRect.width, imgRect.height), img[(int)Mathf.Round(swipeCtrl.smoothValue)+1]);
+			GUI.DrawTexture(new Rect(currentImageX+imgRect.width, imgRect.y, imgRect.width, imgRect.height), img[(int)Mathf.Round(swipeCtrl.smoothValue)+1]);
 		
 		// Opaque white is restored so the dots and debug boxes are drawn without the fade.
 		GUI.color = new Color(1f, 1f, 1f, 1f);

@@ -18,22 +18,22 @@ public class SA_StatusBar : MonoBehaviour {
 	/// </summary>
 	public static string text {
 		set {
-			SA_StatusBar src = FindObjectOfType<SA_StatusBar>();
-			if (src == null) {
+			SA_StatusBar bar = FindObjectOfType<SA_StatusBar>();
+			if (bar == null) {
 				return;
 			}
 
-			src.SetText(value);
+			bar.SetText(value);
 
 		}
 
 		get {
-			SA_StatusBar src = FindObjectOfType<SA_StatusBar>();
-			if (src == null) {
+			SA_StatusBar bar = FindObjectOfType<SA_StatusBar>();
+			if (bar == null) {
 				return string.Empty;
 			}
 			
-			return src.title.text;
+			return bar.title.text;
 		}
 
 	}
